@@ -1,0 +1,11 @@
+namespace Privoza.Data.Common
+{
+    /// <summary>
+    /// Unit for angle values.
+    /// </summary>
+    public enum AngleUnit
+    {
+        Degree,
+        Radian,
+    }
+}
