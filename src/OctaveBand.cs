@@ -1,9 +1,13 @@
+using System;
+using System.Runtime.Serialization;
+
 namespace Privoza.Data.Common
 {
     /// <summary>
     /// Sound values keyed by octave band centre frequency in hertz, one entry per band from 63 to
     /// 8000.
     /// </summary>
+    [Serializable]
     public class OctaveBand : SerializableDictionary<int, double?>
     {
         /// <summary>
@@ -62,6 +66,12 @@ namespace Privoza.Data.Common
         /// Starts empty; capacity 8 only reserves room for the eight bands.
         /// </summary>
         public OctaveBand() : base(8) { }
+
+        /// <summary>
+        /// Binary deserialization constructor, used by ObjectCloner.
+        /// </summary>
+        protected OctaveBand(SerializationInfo info, StreamingContext context)
+            : base(info, context) { }
 
         public OctaveBand(double f63, double f125, double f250,
             double f500, double f1000, double f2000, double f4000, double f8000)
