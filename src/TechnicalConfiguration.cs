@@ -1,4 +1,5 @@
 using System;
+using System.Xml.Serialization;
 
 namespace Privoza.Data.Common
 {
@@ -6,6 +7,7 @@ namespace Privoza.Data.Common
     /// TechnicalConfiguration for a configuration of connection and flow pattern for a silencer.
     /// </summary>
     [Serializable]
+    [XmlInclude(typeof(SilencerTechnicalConfiguration))]
     public class TechnicalConfiguration
     {
         #region Constructors
