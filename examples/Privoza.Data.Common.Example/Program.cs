@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml.Serialization;
-using Privoza.Data.Common;
 using Privoza.Data.Common.Helpers;
 using Privoza.Data.Common.Utilities;
 
@@ -48,11 +47,12 @@ namespace Privoza.Data.Common.Example
             XmlSerializer serializer = new XmlSerializer(typeof(TechnicalConfigurationCollection));
             StringWriter writer = new StringWriter();
             serializer.Serialize(writer, collection);
+            String xml = writer.ToString();
             TechnicalConfigurationCollection read = (TechnicalConfigurationCollection)
-                serializer.Deserialize(new StringReader(writer.ToString()));
+                serializer.Deserialize(new StringReader(xml));
             SilencerTechnicalConfiguration readBack = (SilencerTechnicalConfiguration)read[0];
             Console.WriteLine("XML: {0} characters; read back LoIn at 1000 Hz: {1}, curves: {2}",
-                writer.ToString().Length, readBack.LoIn.Freq1000,
+                xml.Length, readBack.LoIn.Freq1000,
                 readBack.SoundDataCollection[0].CurveCollection.Count);
 
             SilencerTechnicalConfiguration copy = ObjectCloner.Clone(configuration);
