@@ -14,15 +14,18 @@ namespace Privoza.Data.Common.Helpers
             string cachekey = String.Format(CultureInfo.InvariantCulture, 
                 "{0}:{1}", type, root.ElementName);
 
-            // The static dictionary has no lock, so concurrent first calls from several threads
-            // can race.
-            if (!cache.ContainsKey(cachekey))
+            // The lock keeps concurrent first calls from several threads from racing on the
+            // static dictionary.
+            lock (cache)
             {
-                // The serializer is built with an empty default namespace.
-                cache.Add(cachekey, new XmlSerializer(type, null, null, root, ""));
-            }
+                if (!cache.ContainsKey(cachekey))
+                {
+                    // The serializer is built with an empty default namespace.
+                    cache.Add(cachekey, new XmlSerializer(type, null, null, root, ""));
+                }
 
-            return cache[cachekey];
+                return cache[cachekey];
+            }
         }
 
         static readonly Dictionary<string, XmlSerializer> cache = new Dictionary<string, XmlSerializer>();

@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Xml.Serialization;
 using Privoza.Data.Common.Helpers;
 using Xunit;
@@ -79,6 +81,26 @@ namespace Privoza.Data.Common.Tests
             Assert.Same(first, XmlSerializerCache.Create(typeof(Curve), new XmlRootAttribute("First")));
             Assert.NotSame(first, XmlSerializerCache.Create(typeof(Curve), new XmlRootAttribute("Second")));
             Assert.Contains("<First", Write(first, new Curve()));
+        }
+
+        [Fact]
+        public void CacheGivesOneSerializerToConcurrentFirstCalls()
+        {
+            XmlSerializer[] serializers = new XmlSerializer[4];
+            Barrier start = new Barrier(serializers.Length);
+            Task[] calls = new Task[serializers.Length];
+            for (int i = 0; i < calls.Length; i++)
+            {
+                int index = i;
+                calls[i] = Task.Factory.StartNew(() =>
+                {
+                    start.SignalAndWait();
+                    serializers[index] = XmlSerializerCache.Create(typeof(SoundData), new XmlRootAttribute("Concurrent"));
+                }, TaskCreationOptions.LongRunning);
+            }
+
+            Task.WaitAll(calls);
+            Assert.All(serializers, serializer => Assert.Same(serializers[0], serializer));
         }
         #endregion
 
