@@ -89,9 +89,9 @@ namespace Privoza.Data.Common.Tests
             XmlSerializer[] serializers = new XmlSerializer[4];
             Barrier start = new Barrier(serializers.Length);
             Task[] calls = new Task[serializers.Length];
-            for (int i = 0; i < calls.Length; i++)
+            for (Int32 i = 0; i < calls.Length; i++)
             {
-                int index = i;
+                Int32 index = i;
                 calls[i] = Task.Factory.StartNew(() =>
                 {
                     start.SignalAndWait();
