@@ -7,7 +7,7 @@ using Xunit;
 namespace Privoza.Data.Common.Tests
 {
     /// <summary>
-    /// Enum descriptions, number parsing, typed collections and float comparison (jobs 6 to 9).
+    /// Enum descriptions, number parsing, typed collections and float comparison.
     /// </summary>
     public class HelperTests
     {

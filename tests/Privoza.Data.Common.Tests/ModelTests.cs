@@ -5,7 +5,7 @@ using Xunit;
 namespace Privoza.Data.Common.Tests
 {
     /// <summary>
-    /// Curves, sound data and octave bands (jobs 1 to 3).
+    /// Curves, sound data and octave bands.
     /// </summary>
     public class ModelTests
     {

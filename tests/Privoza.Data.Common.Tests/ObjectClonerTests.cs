@@ -5,7 +5,7 @@ using Xunit;
 namespace Privoza.Data.Common.Tests
 {
     /// <summary>
-    /// Deep copies (job 5).
+    /// Deep copies.
     /// </summary>
     public class ObjectClonerTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 namespace Privoza.Data.Common.Tests
 {
     /// <summary>
-    /// Writing the model to XML and back, the serializer cache and parameters (jobs 4, 10, 11).
+    /// Writing the model to XML and back, the serializer cache and parameters.
     /// </summary>
     public class XmlTests
     {
