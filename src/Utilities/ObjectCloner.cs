@@ -26,13 +26,13 @@ namespace Privoza.Data.Common.Utilities
                 throw new ArgumentException("The type must be serializable");
             }
 
-            IFormatter f = new BinaryFormatter();
-            using(Stream s = new MemoryStream())
+            IFormatter formatter = new BinaryFormatter();
+            using(Stream stream = new MemoryStream())
             {
-                f.Serialize(s, source);
+                formatter.Serialize(stream, source);
                 // Rewind so deserialization starts at the first byte written.
-                s.Seek(0, SeekOrigin.Begin);
-                return (T)f.Deserialize(s);
+                stream.Seek(0, SeekOrigin.Begin);
+                return (T)formatter.Deserialize(stream);
             }
         }
     }
