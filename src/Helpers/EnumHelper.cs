@@ -40,7 +40,7 @@ namespace Privoza.Data.Common.Helpers
 
         public static T ToValue(string description)
         {
-            T returnv = default(T);
+            T result = default(T);
             foreach (T val in Enum.GetValues(typeof(T)))
             {
                 DescriptionAttribute attr =
@@ -50,13 +50,13 @@ namespace Privoza.Data.Common.Helpers
                 // matches "2-way".
                 if (attr.Description.Trim().ToUpper() == description.Trim().ToUpper())
                 {
-                    returnv = val;
+                    result = val;
                     break;
                 }
             }
             // When nothing matches, the default value (the member with value 0, if any) is
             // returned rather than an error.
-            return returnv;
+            return result;
         }
 
         public static T ToValue(object desc)
