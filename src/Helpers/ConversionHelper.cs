@@ -25,7 +25,7 @@ namespace Privoza.Data.Common.Helpers
         /// Parses the string value to a double using InvariantCulture
         /// </summary>
         /// <param name="stringValue">The string value</param>
-        /// <param name="doubleValue">Ref double value, will be set to 0 if parsing fails</param>
+        /// <param name="doubleValue">Ref double value, left as it was if parsing fails</param>
         /// <returns>True if success</returns>
         public static bool TryStringToDouble(string stringValue, ref double doubleValue)
         {
